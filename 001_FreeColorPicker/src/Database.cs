@@ -27,7 +27,14 @@ namespace Free_Color_Picker
 
         public static void init()
         {
+            Directory.CreateDirectory(Path.GetDirectoryName(dbPath));
             connection = new SQLiteConnection(connectionString);
+
+            // Columns in the order that the readers read them by position.
+            open();
+            new SQLiteCommand("CREATE TABLE IF NOT EXISTS colors (id INTEGER PRIMARY KEY AUTOINCREMENT, color TEXT, datetime INTEGER)", connection).ExecuteNonQuery();
+            new SQLiteCommand("CREATE TABLE IF NOT EXISTS palettes (id INTEGER PRIMARY KEY AUTOINCREMENT, title TEXT, description TEXT, color1 TEXT, color2 TEXT, color3 TEXT, color4 TEXT, color5 TEXT, datetime INTEGER)", connection).ExecuteNonQuery();
+            connection.Close();
         }
 
         /// <summary>

@@ -9,9 +9,9 @@ namespace Free_Color_Picker
     public static class ProcessStatus
     {
 
-        public static ColorPickerAdvanced frm;
+        public static frmMain frm;
 
-        public static event ColorPickerAdvanced.Status OnNewStatus;
+        public static event frmMain.Status OnNewStatus;
 
         public static void HandleStatus(string status)
         {
@@ -26,7 +26,7 @@ namespace Free_Color_Picker
                 // While frm is unset the event is raised on the caller's thread.
                 if (frm != null && frm.InvokeRequired)
                 {
-                    frm.Invoke(new ColorPickerAdvanced.Status(ThreadSafe), new Object[] { status });
+                    frm.Invoke(new frmMain.Status(ThreadSafe), new Object[] { status });
                 }
                 else
                 {

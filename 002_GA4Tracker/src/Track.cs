@@ -11,6 +11,7 @@ namespace GA4Tracker
         private static Guid clientId;
         public static string measurementId;
         public static string apiSecret;
+        public static string collectUrl = "https://www.google-analytics.com/mp/collect";
 
         public static string MeasurementId{
             get{
@@ -26,6 +27,14 @@ namespace GA4Tracker
             }
             set{
                 apiSecret = value;
+            }
+        }
+        public static string CollectUrl{
+            get{
+               return collectUrl;
+            }
+            set{
+                collectUrl = value;
             }
         }
         public static Guid ClientId{
@@ -58,7 +67,7 @@ namespace GA4Tracker
             {
                 string documentLocation = "https://"+ page.hostname + page.docpath;
                 string documentTitle = page.doctitle;
-                var url = $"https://www.google-analytics.com/mp/collect?measurement_id={measurementId}&api_secret={apiSecret}";
+                var url = $"{collectUrl}?measurement_id={measurementId}&api_secret={apiSecret}";
                 var eventData = new Dictionary<string, object>
                 {
                     { "page_location", documentLocation ?? "" },
