@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using System.Net;
 using System.Net.Sockets;
-using System.Threading;
 using GA4Tracker;
 using Newtonsoft.Json.Linq;
 using Xunit;
@@ -24,6 +23,7 @@ namespace FreeColorPicker.Tests
         [Fact]
         public void Opening_the_main_window_posts_a_page_view_with_the_settings()
         {
+            TestData.Reset();
             int port = FreePort();
             var listener = new HttpListener();
             listener.Prefixes.Add("http://127.0.0.1:" + port + "/mp/");
@@ -63,9 +63,9 @@ namespace FreeColorPicker.Tests
         {
             Track.CollectUrl = "http://127.0.0.1:" + FreePort() + "/mp/collect";
 
-            // An exception escaping the background post would end the test process.
-            Track.Action(new Page { hostname = "test", docpath = "/", doctitle = "t" });
-            Thread.Sleep(1000);
+            // Called on the test's own thread: xunit waits for the post to end and fails the test if
+            // an exception escapes it.
+            Track.start(new Page { hostname = "test", docpath = "/", doctitle = "t" });
         }
     }
 }
