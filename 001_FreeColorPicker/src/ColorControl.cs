@@ -11,6 +11,7 @@ namespace Free_Color_Picker
     public class ColorControl : UserControl
     {
         private string colorr;
+        private bool closeable = true;
         private Label lblColor = new Label() { Dock = DockStyle.Bottom, TextAlign = ContentAlignment.MiddleCenter, BackColor = Color.White };
         private Label lblClose = new Label() { Text = "x", AutoSize = true, BackColor = Color.White, Cursor = Cursors.Hand };
 
@@ -44,10 +45,11 @@ namespace Free_Color_Picker
         {
             get
             {
-                return lblClose.Visible;
+                return closeable;
             }
             set
             {
+                closeable = value;
                 lblClose.Visible = value;
             }
         }
