@@ -82,7 +82,7 @@ namespace FreeColorPicker.Tests
 
                 Assert.Equal("#00FF00", panel.Controls.Cast<ColorControl>().Single().Colorr);
                 Assert.Equal("#00FF00", Database.getColors().Result.Single().Color);
-                Assert.Equal("Color #FF0000 deleted.", main.Controls.OfType<StatusStrip>().Single().Items["lblStatus"].Text);
+                Assert.Equal("Color #FF0000 deleted.", TestData.Status(main));
                 library.Close();
             }
         }

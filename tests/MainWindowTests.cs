@@ -30,11 +30,6 @@ namespace FreeColorPicker.Tests
             timer.Start();
         }
 
-        static string Status(frmMain main)
-        {
-            return main.Controls.OfType<StatusStrip>().Single().Items["lblStatus"].Text;
-        }
-
         [Fact]
         public void Save_color_stores_the_picked_colour()
         {
@@ -48,7 +43,7 @@ namespace FreeColorPicker.Tests
                 TestData.Find<Button>(main, "btnSaveColor").PerformClick();
 
                 Assert.Equal("#123456", Database.getColors().Result.Single().Color);
-                Assert.Equal("Color #123456 saved.", Status(main));
+                Assert.Equal("Color #123456 saved.", TestData.Status(main));
             }
         }
 
@@ -71,7 +66,7 @@ namespace FreeColorPicker.Tests
                 Assert.Equal(new[] { "#010203", "#020406", "#030609", "#04080C", "#050A0F" }, new[] { palette.Color1, palette.Color2, palette.Color3, palette.Color4, palette.Color5 });
                 Assert.Equal("Sea", palette.Title);
                 Assert.Equal("Blues", palette.Desciption);
-                Assert.Equal("Palette Sea saved.", Status(main));
+                Assert.Equal("Palette Sea saved.", TestData.Status(main));
             }
         }
 
@@ -86,11 +81,11 @@ namespace FreeColorPicker.Tests
                 TestData.Find<Button>(main, "btnClearColors").PerformClick();
                 Assert.Empty(Database.getColors().Result);
                 Assert.Single(Database.getPalettes().Result);
-                Assert.Equal("All colors are cleared.", Status(main));
+                Assert.Equal("All colors are cleared.", TestData.Status(main));
 
                 TestData.Find<Button>(main, "btnClearPalettes").PerformClick();
                 Assert.Empty(Database.getPalettes().Result);
-                Assert.Equal("All palettes are cleared.", Status(main));
+                Assert.Equal("All palettes are cleared.", TestData.Status(main));
             }
         }
 
@@ -103,7 +98,7 @@ namespace FreeColorPicker.Tests
                 while (!send.IsCompleted)
                     Application.DoEvents();
 
-                Assert.Equal("from a worker", Status(main));
+                Assert.Equal("from a worker", TestData.Status(main));
             }
         }
     }

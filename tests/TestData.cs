@@ -57,6 +57,14 @@ namespace FreeColorPicker.Tests
             return Application.OpenForms.OfType<frmLibrary>().Last();
         }
 
+        /// <summary>
+        /// The text of the main window's status line.
+        /// </summary>
+        public static string Status(frmMain main)
+        {
+            return main.Controls.OfType<StatusStrip>().Single().Items["lblStatus"].Text;
+        }
+
         public static T Find<T>(Control parent, string name) where T : Control
         {
             return (T)parent.Controls.Find(name, true).Single();
