@@ -67,6 +67,10 @@ namespace Free_Color_Picker
                 this.Parent.Controls.Remove(this);
                 ProcessStatus.HandleStatus("Color " + Colorr + " deleted.");
             }
+            else
+            {
+                ProcessStatus.HandleStatus("Color " + Colorr + " was not deleted.");
+            }
         }
     }
 }

@@ -49,7 +49,7 @@ namespace Free_Color_Picker
             connection.Open();
         }
 
-        public static void insertColor(string color)
+        public static bool insertColor(string color)
         {
 
             try
@@ -57,7 +57,7 @@ namespace Free_Color_Picker
 
                 open();
 
-                SQLiteCommand sq = new SQLiteCommand("INSERT INTO colors (color, datetime) VALUES (@param1, @param2)", connection);
+                using SQLiteCommand sq = new SQLiteCommand("INSERT INTO colors (color, datetime) VALUES (@param1, @param2)", connection);
 
                 DateTime now = DateTime.Now;
 
@@ -74,13 +74,15 @@ namespace Free_Color_Picker
 
                 connection.Close();
 
+                return true;
+
             } catch (Exception e)
             {
-                // Failures only reach the console, so a failed insert leaves no visible trace in
-                // the UI.
+                // Failures reach the console; false tells the caller that nothing was saved.
                 Console.WriteLine(e.ToString());
             }
 
+            return false;
 
         }
 
@@ -97,7 +99,7 @@ namespace Free_Color_Picker
                 open();
 
                 // Column list is named, so the insert does not depend on the table's column order.
-                SQLiteCommand sq = new SQLiteCommand("INSERT INTO palettes (color1, color2, color3, color4, color5, datetime, title, description) VALUES (@param1, @param2, @param3, @param4, @param5, @param6, @param7, @param8)", connection);
+                using SQLiteCommand sq = new SQLiteCommand("INSERT INTO palettes (color1, color2, color3, color4, color5, datetime, title, description) VALUES (@param1, @param2, @param3, @param4, @param5, @param6, @param7, @param8)", connection);
 
                 DateTime now = DateTime.Now;
 
@@ -143,8 +145,8 @@ namespace Free_Color_Picker
                 open();
 
                 // Oldest first; rows with equal seconds come back in an unspecified order.
-                SQLiteCommand sq = new SQLiteCommand("SELECT * FROM palettes ORDER BY datetime", connection);
-                SQLiteDataReader sqltah = sq.ExecuteReader();
+                using SQLiteCommand sq = new SQLiteCommand("SELECT * FROM palettes ORDER BY datetime", connection);
+                using SQLiteDataReader sqltah = sq.ExecuteReader();
 
                 while (sqltah.Read())
                 {
@@ -205,9 +207,9 @@ namespace Free_Color_Picker
 
                 open();
 
-                SQLiteCommand sq = new SQLiteCommand("SELECT * FROM palettes WHERE id=@param", connection);
+                using SQLiteCommand sq = new SQLiteCommand("SELECT * FROM palettes WHERE id=@param", connection);
                 sq.Parameters.AddWithValue("@param", id);
-                SQLiteDataReader sqltah = sq.ExecuteReader();
+                using SQLiteDataReader sqltah = sq.ExecuteReader();
 
                 if (sqltah.Read())
                 {
@@ -241,7 +243,10 @@ namespace Free_Color_Picker
             }
             catch (Exception e)
             {
-                Console.WriteLine(e.ToString());
+                // Read errors are shown like those of the other readers, and the caller gets the
+                // exception rather than an item that looks like an unknown id.
+                MessageBox.Show(e.ToString());
+                throw;
             }
 
             return item;
@@ -262,7 +267,7 @@ namespace Free_Color_Picker
 
                 open();
 
-                SQLiteCommand sq = new SQLiteCommand("DELETE FROM palettes WHERE id=@param", connection);
+                using SQLiteCommand sq = new SQLiteCommand("DELETE FROM palettes WHERE id=@param", connection);
 
                 sq.Parameters.AddWithValue("@param", id);
 
@@ -292,7 +297,7 @@ namespace Free_Color_Picker
 
                 open();
 
-                SQLiteCommand sq = new SQLiteCommand("DELETE FROM colors WHERE id=@param", connection);
+                using SQLiteCommand sq = new SQLiteCommand("DELETE FROM colors WHERE id=@param", connection);
 
                 sq.Parameters.AddWithValue("@param", id);
 
@@ -324,8 +329,8 @@ namespace Free_Color_Picker
                 open();
 
                 // Oldest first; same positional layout rule as palettes: id, colour, datetime.
-                SQLiteCommand sq = new SQLiteCommand("SELECT * FROM colors ORDER BY datetime", connection);
-                SQLiteDataReader sqltah = sq.ExecuteReader();
+                using SQLiteCommand sq = new SQLiteCommand("SELECT * FROM colors ORDER BY datetime", connection);
+                using SQLiteDataReader sqltah = sq.ExecuteReader();
 
                 while (sqltah.Read())
                 {
@@ -358,9 +363,10 @@ namespace Free_Color_Picker
         }
 
         /// <summary>
-        /// Deletes every colour row with no confirmation and without resetting ids.
+        /// Deletes every colour row with no confirmation and without resetting ids; false when it
+        /// failed.
         /// </summary>
-        public static void deleteColors()
+        public static bool deleteColors()
         {
 
             try
@@ -368,22 +374,25 @@ namespace Free_Color_Picker
 
                 open();
 
-                SQLiteCommand sq = new SQLiteCommand("DELETE FROM colors", connection);
+                using SQLiteCommand sq = new SQLiteCommand("DELETE FROM colors", connection);
 
                 sq.ExecuteNonQuery();
 
                 connection.Close();
 
+                return true;
 
             }
             catch (Exception e)
             {
                 Console.WriteLine(e.ToString());
             }
+
+            return false;
         }
 
 
-        public static void deletePalettes()
+        public static bool deletePalettes()
         {
 
             try
@@ -391,17 +400,21 @@ namespace Free_Color_Picker
 
                 open();
 
-                SQLiteCommand sq = new SQLiteCommand("DELETE FROM palettes", connection);
+                using SQLiteCommand sq = new SQLiteCommand("DELETE FROM palettes", connection);
 
                 sq.ExecuteNonQuery();
 
                 connection.Close();
+
+                return true;
 
             }
             catch (Exception e)
             {
                 Console.WriteLine(e.ToString());
             }
+
+            return false;
         }
 
     }

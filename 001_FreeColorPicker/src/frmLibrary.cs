@@ -163,6 +163,10 @@ namespace Free_Color_Picker
                 {
                     this.lblTitle.Text = "Deleted";
                 }
+                else
+                {
+                    this.lblTitle.Text = "Not deleted";
+                }
             }
             catch
             {

@@ -60,8 +60,10 @@ namespace Free_Color_Picker
 
         private void BtnSaveColor_Click(object sender, EventArgs e)
         {
-            Database.insertColor(this.txtColor.Text);
-            ProcessStatus.HandleStatus("Color " + this.txtColor.Text + " saved.");
+            if (Database.insertColor(this.txtColor.Text))
+                ProcessStatus.HandleStatus("Color " + this.txtColor.Text + " saved.");
+            else
+                ProcessStatus.HandleStatus("Color " + this.txtColor.Text + " was not saved.");
         }
 
         /// <summary>
@@ -83,14 +85,18 @@ namespace Free_Color_Picker
 
         private void BtnClearColors_Click(object sender, EventArgs e)
         {
-            Database.deleteColors();
-            ProcessStatus.HandleStatus("All colors are cleared.");
+            if (Database.deleteColors())
+                ProcessStatus.HandleStatus("All colors are cleared.");
+            else
+                ProcessStatus.HandleStatus("Colors were not cleared.");
         }
 
         private void BtnClearPalettes_Click(object sender, EventArgs e)
         {
-            Database.deletePalettes();
-            ProcessStatus.HandleStatus("All palettes are cleared.");
+            if (Database.deletePalettes())
+                ProcessStatus.HandleStatus("All palettes are cleared.");
+            else
+                ProcessStatus.HandleStatus("Palettes were not cleared.");
         }
 
         private void BtnLibrary_Click(object sender, EventArgs e)
