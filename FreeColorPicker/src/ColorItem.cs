@@ -11,10 +11,6 @@ namespace Free_Color_Picker
 		/// Whole seconds since 1970-01-01 UTC.
 		/// </summary>
 		private int datetime;
-		/// <summary>
-		/// Id and StoredId share the same field.
-		/// </summary>
-		public int Id { get => StoredId; set => StoredId = value; }
 		public int Datetime
 		{
 			get
@@ -37,7 +33,7 @@ namespace Free_Color_Picker
 				color = value;
 			}
 		}
-		public int StoredId
+		public int Id
 		{
 			get
 			{
