@@ -5,8 +5,6 @@ namespace Free_Color_Picker
 {
     public partial class frmLibrary : Form
     {
-        private int PanelsPerRow = 10;
-
         public frmLibrary()
         {
             InitializeComponent();
@@ -42,7 +40,6 @@ namespace Free_Color_Picker
                 Label lbl = new Label() { Text = "No palettes are saved.", AutoSize = false, Dock = DockStyle.Fill, TextAlign = System.Drawing.ContentAlignment.MiddleCenter };
                 this.tabPage2.Controls.Add(lbl);
             }
-            int i = 0;
             foreach (var color in colors)
             {
                 var cc = new ColorControl();
@@ -54,7 +51,6 @@ namespace Free_Color_Picker
                 cc.MaximumSize = new System.Drawing.Size(100, 100);
                 cc.Margin = new Padding(5, 5, 5, 5);
                 fs.Controls.Add(cc);
-                i++;
             }
 
             int x = 1;
@@ -114,11 +110,10 @@ namespace Free_Color_Picker
                 this.lblTitle.Text = palette.Title;
                 this.lblDescription.Text = palette.Desciption;
 
-                var m = palette.Datetime;
                 // The stored value is Unix seconds, counted from midnight 1 January 1970 UTC. For
                 // example, 86400 gives 2 January 1970.
                 DateTime baseTime = new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc);
-                long newTime = baseTime.Ticks + (m * TimeSpan.TicksPerSecond);
+                long newTime = baseTime.Ticks + (palette.Datetime * TimeSpan.TicksPerSecond);
                 DateTime finalTime = new DateTime(newTime, DateTimeKind.Utc);
                    
                 int day = finalTime.Day;
