@@ -41,12 +41,12 @@ namespace Free_Color_Picker
             // BringToFront overload.
             frmMain form = MainForm as frmMain;
 
-            var l = new System.Collections.Generic.List<string>();
+            var args = new System.Collections.Generic.List<string>();
             foreach(string arg in e.CommandLine)
             {
-                l.Add(arg);
+                args.Add(arg);
             }
-            form.BringToFront(l.ToArray());
+            form.BringToFront(args.ToArray());
         }
 
         protected override void OnCreateMainForm()
